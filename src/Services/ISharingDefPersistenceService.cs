@@ -17,7 +17,7 @@ namespace Beltelio.FormModels.Services
         /// <summary>
         /// Reads ignore the tenant boundary, so a record owned by another tenant can be returned.
         /// </summary>
-        [Obsolete("This method is not recommended to use, as it may cause security issues. Please use SearchInsideTenancyAsync instead.")]
+        [Obsolete("This method is not recommended to use, as it may cause security issues. Please use FindInsideTenancyAsync instead.")]
         Task<DTOTYPE> FindBeyondTenancyAsync(Guid id, CancellationToken cancellationToken);
 
         /// <summary>
