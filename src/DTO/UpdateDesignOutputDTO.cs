@@ -19,10 +19,10 @@ namespace Beltelio.FormModels.DTO
         /// <summary>
         /// Records which definition failed and why.
         /// </summary>
-        public ProblematicEntity(Guid id, string m)
+        public ProblematicEntity(Guid id, string message)
         {
             DefId = id;
-            Message = m;
+            Message = message;
         }
 
         public string Message { get; set; }
