@@ -1,4 +1,3 @@
-using Beltelio.FormModels.DTO;
 using System.ComponentModel.DataAnnotations;
 
 namespace Beltelio.FormModels.DTO
